@@ -90,7 +90,7 @@ namespace LogicCircuit {
         public Guid Guid {
             get { return (Guid)row[0]; }
         }
-        public virtual bool Copy(Store store, bool deepCopy) {
+        public virtual bool Copy(Store.Store store, bool deepCopy) {
             // The target table is picked by the same ordinal, so both stores must list their
             // tables in the same order.
             Store.Table table = store[Row.Table.Ordinal];
