@@ -4,21 +4,21 @@ namespace LogicCircuit
 {
     public class LogicalCircuitStore : CircuitStore<LogicalCircuit>
     {
-        private static int name;
-        private static int description;
-        private static int notation;
-        private static int category;
+        private static int nameColumn;
+        private static int descriptionColumn;
+        private static int notationColumn;
+        private static int categoryColumn;
 
         public LogicalCircuitStore(ProjectManager projectManager, Store.Table table) : base(projectManager, table)
         {
             // Column ordinals are cached in statics on first construction. Zero works as the "not
             // yet read" mark because column 0 holds the circuit id, so Name never resolves to 0.
-            if (name == 0)
+            if (nameColumn == 0)
             {
-                name = table.ColumnOrdinal("Name");
-                notation = table.ColumnOrdinal("Notation");
-                description = table.ColumnOrdinal("Description");
-                category = table.ColumnOrdinal("Category");
+                nameColumn = table.ColumnOrdinal("Name");
+                notationColumn = table.ColumnOrdinal("Notation");
+                descriptionColumn = table.ColumnOrdinal("Description");
+                categoryColumn = table.ColumnOrdinal("Category");
             }
         }
 
@@ -64,14 +64,14 @@ namespace LogicCircuit
                             if (Find(logicalCircuitId) == null)
                             {
                                 LogicalCircuit logicalCircuit = Create(logicalCircuitId);
-                                string name = sourceRow[LogicalCircuitStore.name].ToString();
+                                string name = sourceRow[nameColumn].ToString();
                                 // An empty source name keeps the default unique name given by
                                 // Create.
                                 if (0 < name.Length)
                                     logicalCircuit.Name = UniqueName(name);
-                                logicalCircuit.Notation = sourceRow[notation].ToString();
-                                logicalCircuit.Description = sourceRow[description].ToString();
-                                logicalCircuit.Category = sourceRow[category].ToString();
+                                logicalCircuit.Notation = sourceRow[notationColumn].ToString();
+                                logicalCircuit.Description = sourceRow[descriptionColumn].ToString();
+                                logicalCircuit.Category = sourceRow[categoryColumn].ToString();
                                 // Records the copy so Paste(store, id) can resolve this source id.
                                 sourceRow.Tag = logicalCircuit;
                             }
