@@ -44,15 +44,15 @@ namespace LogicCircuit
 
         public bool Paste(Store.Store store)
         {
-            Guid prototypeGuid;
-            Store.Table.Row prototypeRow = this.ProjectManager.ProjectStore.Project.GetAlienLogicalCircuit(store, out prototypeGuid);
+            Guid projectId;
+            Store.Table.Row prototypeRow = this.ProjectManager.ProjectStore.Project.GetAlienLogicalCircuit(store, out projectId);
             if (prototypeRow != null)
             {
                 // Tags the pasted project's root circuit with this project's root, so Paste(store,
                 // id) maps references to it onto the existing circuit.
                 prototypeRow.Tag = this.ProjectManager.ProjectStore.Project.LogicalCircuit;
                 // Pasting from the same project copies no circuits; only the root mapping applies.
-                if (prototypeGuid != this.ProjectManager.ProjectStore.Project.Guid)
+                if (projectId != this.ProjectManager.ProjectStore.Project.Guid)
                 {
                     foreach (Store.Table.Row sourceRow in store[Table.Ordinal])
                     {
