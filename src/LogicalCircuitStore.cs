@@ -97,7 +97,7 @@ namespace LogicCircuit
 
         private class LogicalCircuitItem : LogicalCircuit
         {
-            public LogicalCircuitItem(LogicCircuit.Store.Table.Row row) : base(row)
+            public LogicalCircuitItem(Store.Table.Row row) : base(row)
             { }
         }
     }
